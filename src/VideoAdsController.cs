@@ -24,6 +24,7 @@ public class VideoAdsController : SingletonBehaviour<VideoAdsController>
     void Awake()
     {
         instance = this;
+        Vungle.onAdFinishedEvent += OnVungleAdWatched;
     }
 
     #endregion
