@@ -10,6 +10,6 @@ public static class Example
         Vungle.adAvailable = true;
         video.levelToUnlock = 2;
         video.ShowVideoAd();
-        System.Console.WriteLine("Unlocked levels: " + string.Join(", ", SingletonBehaviour<GameManager>.instance.unlockedLevels));
+        System.Console.WriteLine("Unlocked levels: " + string.Join(", ", GameManager.instance.unlockedLevels));
     }
 }

@@ -42,7 +42,7 @@ public class VideoAdsController : SingletonBehaviour<VideoAdsController>
                 // again.
                 adForContinue = false;
 
-                SingletonBehaviour<GUIController>.instance.ResumeFromContinue();
+                GUIController.instance.ResumeFromContinue();
             }
             else 
             {
@@ -54,7 +54,7 @@ public class VideoAdsController : SingletonBehaviour<VideoAdsController>
         {
             // The flag is passed before being cleared so the interface knows which request had no
             // video.
-            SingletonBehaviour<GUIController>.instance.VideoNotAvailable(adForContinue);
+            GUIController.instance.VideoNotAvailable(adForContinue);
             adForContinue = false;
         }
     }
@@ -72,7 +72,7 @@ public class VideoAdsController : SingletonBehaviour<VideoAdsController>
         {
             adForContinue = false;
 
-            SingletonBehaviour<GUIController>.instance.ResumeFromContinue();
+            GUIController.instance.ResumeFromContinue();
         }
         else 
         {
@@ -86,11 +86,11 @@ public class VideoAdsController : SingletonBehaviour<VideoAdsController>
         // unlocking it again.
         if(levelToUnlock != -1)
         {
-            SingletonBehaviour<GameManager>.instance.UnlockLevel(levelToUnlock);
+            GameManager.instance.UnlockLevel(levelToUnlock);
 
             levelToUnlock = -1;
 
-            SingletonBehaviour<GUIController>.instance.CloseUnlockLevel();
+            GUIController.instance.CloseUnlockLevel();
         }
     }
 
